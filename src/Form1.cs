@@ -68,9 +68,9 @@ namespace LCDeditor2 {
             this.buttonUndo.Enabled = true;
             System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictureMain.Image;
             // Mouse coordinates are divided by the display scale (4 or 8) to get LCD pixels. At
-            // scale 8, a click at (100, 50) sets pixel (12, 6). This first dot is always black,
-            // whatever the pen colour.
-            image1.SetPixel((int)(e.X / this.scale1), (int)(e.Y / this.scale1), Color.Black);
+            // scale 8, a click at (100, 50) sets pixel (12, 6). This first dot is in the pen
+            // colour.
+            image1.SetPixel((int)(e.X / this.scale1), (int)(e.Y / this.scale1), this.Pen1.Color);
             this.pictureMain.Invalidate();
             this.pictureN.Invalidate();
             this.lastX = e.X;
@@ -102,7 +102,7 @@ namespace LCDeditor2 {
             if ((e != null)) {
                 // Starting a drag on press lets a page thumbnail be dropped on another page.
                 // DoDragDrop blocks until the drop ends, so the lines below run only after that.
-                this.pictureN.DoDragDrop(this.pictureN.Image, System.Windows.Forms.DragDropEffects.All);
+                this.pictureN.DoDragDrop(new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.Bitmap, this.pictureN.Image), System.Windows.Forms.DragDropEffects.All);
             }
             Point Pointx = new Point();
             Pointx.X = this.pictureN.Location.X - 4;
@@ -220,7 +220,7 @@ namespace LCDeditor2 {
                 this.SerialPort1.Open();
                 // Discards bytes already waiting, so the first Read below sees the reply to this
                 // header rather than leftovers.
-                this.SerialPort1.ReadExisting();
+                this.SerialPort1.DiscardInBuffer();
                 Inbuf[0] = 0xa1;
                 Inbuf[1] = 0x75;
                 Inbuf[2] = 0x05;
