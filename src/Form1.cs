@@ -108,7 +108,14 @@ namespace LCDeditor2 {
             Pointx.X = this.pictureN.Location.X - 4;
             Pointx.Y = this.pictureN.Location.Y - 4;
             this.panelCursor.Location = Pointx;
+            // An undo snapshot belongs to the page it was taken of, so another page has none.
+            if (((object)this.pictureMain.Image !=(object)this.pictureN.Image)) {
+                this.buttonUndo.Enabled = false;
+            }
             this.pictureMain.Image = this.pictureN.Image;
+            if ((this.Graphics1 !=null)) {
+                this.Graphics1.Dispose();
+            }
             // Graphics1 draws into the current page's bitmap. pictureMain shows that same Image
             // object, so strokes appear in both views.
             this.Graphics1 = System.Drawing.Graphics.FromImage(this.pictureN.Image);
@@ -126,6 +133,7 @@ namespace LCDeditor2 {
                         && ((object)picture1 !=(object)this.pictureN))) {
                 picture1.Image.Dispose();
                 picture1.Image = (Image)this.pictureN.Image.Clone();
+                this.buttonUndo.Enabled = false;
             }
             // The drop target becomes pictureN, but pictureMain, panelCursor and Graphics1 are not
             // updated here. The picture_MouseDown call that started the drag updates them only for
@@ -181,6 +189,7 @@ namespace LCDeditor2 {
         }
 
         private void buttonUndo_Click(object sender, System.EventArgs e) {
+            this.Graphics1.Dispose();
             this.pictureN.Image.Dispose();
             this.pictureN.Image = this.ImageUndo;
             this.pictureMain.Image = this.ImageUndo;

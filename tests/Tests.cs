@@ -82,6 +82,8 @@ namespace LCDeditor2.Tests {
                 Xdo("mousemove " + from.X + " " + from.Y + " mousedown 1 sleep 0.3 mousemove " + from.X + " " + (from.Y + 30) + " sleep 0.3 mousemove " + to.X + " " + to.Y + " sleep 0.3 mouseup 1");
                 Check(Marks(Page(form, 2), 0) == drawn && Page(form, 2) != Page(form, 0), "page 0 was copied onto page 2");
                 Check(Marks(Page(form, 0), 0) == drawn, "page 0 is unchanged");
+                form.buttonUndo.PerformClick();
+                Check(Marks(Page(form, 2), 0) == drawn, "一つもどす leaves the copy on page 2");
             }
         }
 
@@ -105,6 +107,10 @@ namespace LCDeditor2.Tests {
                 form.buttonUndo.PerformClick();
                 Check(Marks(Page(form, 0), 0) == first && form.pictureMain.Image == Page(form, 0), "the page is as before the second press");
                 Check(!form.buttonUndo.Enabled, "一つもどす is disabled");
+                Stroke(form, 80, 200, 160, 200);
+                ClickPage(form, 1);
+                form.buttonUndo.PerformClick();
+                Check(Marks(Page(form, 1), 0) == "" && form.pictureMain.Image == Page(form, 1) && Marks(Page(form, 0), 0) != first, "after choosing page 1, 一つもどす leaves pages 1 and 0 as they are");
             }
         }
 
