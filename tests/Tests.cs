@@ -108,9 +108,10 @@ namespace LCDeditor2.Tests {
                 Check(Marks(Page(form, 0), 0) == first && form.pictureMain.Image == Page(form, 0), "the page is as before the second press");
                 Check(!form.buttonUndo.Enabled, "一つもどす is disabled");
                 Stroke(form, 80, 200, 160, 200);
+                string both = Marks(Page(form, 0), 0);
                 ClickPage(form, 1);
                 form.buttonUndo.PerformClick();
-                Check(Marks(Page(form, 1), 0) == "" && form.pictureMain.Image == Page(form, 1) && Marks(Page(form, 0), 0) != first, "after choosing page 1, 一つもどす leaves pages 1 and 0 as they are");
+                Check(Marks(Page(form, 1), 0) == "" && form.pictureMain.Image == Page(form, 1) && Marks(Page(form, 0), 0) == both, "after choosing page 1, 一つもどす leaves pages 1 and 0 as they are");
             }
         }
 
