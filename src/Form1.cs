@@ -45,8 +45,8 @@ namespace LCDeditor2 {
             this.comboScale.SelectedIndex = 1;
             this.comboPWidth.SelectedIndex = 0;
             this.comboContrast.SelectedIndex = 2;
-            foreach (var Comx in System.IO.Ports.SerialPort.GetPortNames()) {
-                this.comboComport.Items.Add(Comx);
+            foreach (var ComX in System.IO.Ports.SerialPort.GetPortNames()) {
+                this.comboComport.Items.Add(ComX);
             }
             if (this.comboComport.Items.Count >= 1) {
                 // The last listed port is preselected, which also sets SerialPort1.PortName
@@ -128,17 +128,17 @@ namespace LCDeditor2 {
         }
 
         private void picture_DragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
-            System.Windows.Forms.PictureBox picture1 = (System.Windows.Forms.PictureBox)sender;
+            System.Windows.Forms.PictureBox target = (System.Windows.Forms.PictureBox)sender;
             if ((e.Data.GetDataPresent(System.Windows.Forms.DataFormats.Bitmap) 
-                        && ((object)picture1 !=(object)this.pictureN))) {
-                picture1.Image.Dispose();
-                picture1.Image = (Image)this.pictureN.Image.Clone();
+                        && ((object)target !=(object)this.pictureN))) {
+                target.Image.Dispose();
+                target.Image = (Image)this.pictureN.Image.Clone();
                 this.buttonUndo.Enabled = false;
             }
             // The drop target becomes pictureN, but pictureMain, panelCursor and Graphics1 are not
             // updated here. The picture_MouseDown call that started the drag updates them only for
             // the source page, once DoDragDrop returns.
-            this.pictureN = picture1;
+            this.pictureN = target;
         }
 
         private void buttonWhite_Click(object sender, System.EventArgs e) {
@@ -266,8 +266,8 @@ namespace LCDeditor2 {
                 // Wire layout after the handshake and contrast block: for each of the 8 pages, 6
                 // bands of 8 rows, each band sent as two 64-column halves. That is 8*6*2 = 96
                 // blocks of 64 bytes, each acknowledged before the next is written.
-                for (int wX = 0; wX <= 7; wX++) {
-                    System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[wX].Image;
+                for (int page = 0; page <= 7; page++) {
+                    System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[page].Image;
 
                     for (long y = 0L; y <= 5L; y++) {
                         for (long x = 0L; x <= 1L; x++) {
@@ -313,11 +313,11 @@ namespace LCDeditor2 {
             string s1;
             System.Drawing.Bitmap image3 = new System.Drawing.Bitmap(LCD_WIDTH, 384);
             s1 = null;
-            for (long i = 0L; i <= 7L; i++) {
-                System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[(int)i].Image;
+            for (long page = 0L; page <= 7L; page++) {
+                System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[(int)page].Image;
                 for (long y = 0L; y <= 47L; y++) {
                     for (long x = 0L; x <= 127L; x++) {
-                        image3.SetPixel((int)x, (int)(i * 48L + y), image1.GetPixel((int)x, (int)y));
+                        image3.SetPixel((int)x, (int)(page * 48L + y), image1.GetPixel((int)x, (int)y));
                     }
                 }
             }
@@ -342,7 +342,7 @@ namespace LCDeditor2 {
             if ((this.OpenFileDialog1.ShowDialog() !=System.Windows.Forms.DialogResult.OK)) {
                 return;
             }
-            long Resio;
+            long page;
             System.Drawing.Bitmap image3 = new System.Drawing.Bitmap(this.OpenFileDialog1.FileName);
             // The loaded image must be exactly 128×384, which is 8 pages of 48 rows stacked top to
             // bottom, the layout buttonSave writes. Any other size is ignored without a message.
@@ -350,14 +350,14 @@ namespace LCDeditor2 {
                 image3.Dispose();
                 return;
             }
-            for (Resio = 0L; Resio <= 7L; Resio++) {
-                System.Drawing.Bitmap picturex = (System.Drawing.Bitmap)this.pictures[(int)Resio].Image;
+            for (page = 0L; page <= 7L; page++) {
+                System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[(int)page].Image;
                 for (long y = 0L; y <= 47L; y++) {
                     for (long x = 0L; x <= 127L; x++) {
-                        picturex.SetPixel((int)x, (int)y, image3.GetPixel((int)x, (int)(Resio * 48L + y)));
+                        image1.SetPixel((int)x, (int)y, image3.GetPixel((int)x, (int)(page * 48L + y)));
                     }
                 }
-                this.pictures[(int)Resio].Invalidate();
+                this.pictures[(int)page].Invalidate();
             }
             this.pictureMain.Invalidate();
             image3.Dispose();
