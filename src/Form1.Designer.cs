@@ -454,13 +454,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonWhite_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonWhite_Click);
                 if ((this._buttonWhite !=null)) {
-                    this._buttonWhite.Click -= value_Click;
+                    this._buttonWhite.Click -= ClickEventHandler;
                 }
                 this._buttonWhite = value;
                 if ((this._buttonWhite !=null)) {
-                    this._buttonWhite.Click += value_Click;
+                    this._buttonWhite.Click += ClickEventHandler;
                 }
             }
         }
@@ -470,13 +470,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonBlack_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonBlack_Click);
                 if ((this._buttonBlack !=null)) {
-                    this._buttonBlack.Click -= value_Click;
+                    this._buttonBlack.Click -= ClickEventHandler;
                 }
                 this._buttonBlack = value;
                 if ((this._buttonBlack !=null)) {
-                    this._buttonBlack.Click += value_Click;
+                    this._buttonBlack.Click += ClickEventHandler;
                 }
             }
         }
@@ -486,13 +486,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_SelectedIndexChanged = new System.EventHandler(this.comboScale_SelectedIndexChanged);
+                System.EventHandler SelectedIndexChangedEventHandler = new System.EventHandler(this.comboScale_SelectedIndexChanged);
                 if ((this._comboScale !=null)) {
-                    this._comboScale.SelectedIndexChanged -= value_SelectedIndexChanged;
+                    this._comboScale.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
                 }
                 this._comboScale = value;
                 if ((this._comboScale !=null)) {
-                    this._comboScale.SelectedIndexChanged += value_SelectedIndexChanged;
+                    this._comboScale.SelectedIndexChanged += SelectedIndexChangedEventHandler;
                 }
             }
         }
@@ -502,13 +502,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_SelectedIndexChanged = new System.EventHandler(this.comboPWidth_SelectedIndexChanged);
+                System.EventHandler SelectedIndexChangedEventHandler = new System.EventHandler(this.comboPWidth_SelectedIndexChanged);
                 if ((this._comboPWidth !=null)) {
-                    this._comboPWidth.SelectedIndexChanged -= value_SelectedIndexChanged;
+                    this._comboPWidth.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
                 }
                 this._comboPWidth = value;
                 if ((this._comboPWidth !=null)) {
-                    this._comboPWidth.SelectedIndexChanged += value_SelectedIndexChanged;
+                    this._comboPWidth.SelectedIndexChanged += SelectedIndexChangedEventHandler;
                 }
             }
         }
@@ -703,13 +703,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonUndo_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonUndo_Click);
                 if ((this._buttonUndo !=null)) {
-                    this._buttonUndo.Click -= value_Click;
+                    this._buttonUndo.Click -= ClickEventHandler;
                 }
                 this._buttonUndo = value;
                 if ((this._buttonUndo !=null)) {
-                    this._buttonUndo.Click += value_Click;
+                    this._buttonUndo.Click += ClickEventHandler;
                 }
             }
         }
@@ -719,13 +719,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonErase_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonErase_Click);
                 if ((this._buttonErase !=null)) {
-                    this._buttonErase.Click -= value_Click;
+                    this._buttonErase.Click -= ClickEventHandler;
                 }
                 this._buttonErase = value;
                 if ((this._buttonErase !=null)) {
-                    this._buttonErase.Click += value_Click;
+                    this._buttonErase.Click += ClickEventHandler;
                 }
             }
         }
@@ -735,13 +735,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonBurn_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonBurn_Click);
                 if ((this._buttonBurn !=null)) {
-                    this._buttonBurn.Click -= value_Click;
+                    this._buttonBurn.Click -= ClickEventHandler;
                 }
                 this._buttonBurn = value;
                 if ((this._buttonBurn !=null)) {
-                    this._buttonBurn.Click += value_Click;
+                    this._buttonBurn.Click += ClickEventHandler;
                 }
             }
         }
@@ -751,16 +751,16 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_SelectedIndexChanged = new System.EventHandler(this.comboComport_SelectedIndexChanged);
-                System.EventHandler value_Click = new System.EventHandler(this.comboComport_Click);
+                System.EventHandler SelectedIndexChangedEventHandler = new System.EventHandler(this.comboComport_SelectedIndexChanged);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.comboComport_Click);
                 if ((this._comboComport !=null)) {
-                    this._comboComport.SelectedIndexChanged -= value_SelectedIndexChanged;
-                    this._comboComport.Click -= value_Click;
+                    this._comboComport.SelectedIndexChanged -= SelectedIndexChangedEventHandler;
+                    this._comboComport.Click -= ClickEventHandler;
                 }
                 this._comboComport = value;
                 if ((this._comboComport !=null)) {
-                    this._comboComport.SelectedIndexChanged += value_SelectedIndexChanged;
-                    this._comboComport.Click += value_Click;
+                    this._comboComport.SelectedIndexChanged += SelectedIndexChangedEventHandler;
+                    this._comboComport.Click += ClickEventHandler;
                 }
             }
         }
@@ -788,13 +788,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonSave_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonSave_Click);
                 if ((this._buttonSave !=null)) {
-                    this._buttonSave.Click -= value_Click;
+                    this._buttonSave.Click -= ClickEventHandler;
                 }
                 this._buttonSave = value;
                 if ((this._buttonSave !=null)) {
-                    this._buttonSave.Click += value_Click;
+                    this._buttonSave.Click += ClickEventHandler;
                 }
             }
         }
@@ -822,13 +822,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.EventHandler value_Click = new System.EventHandler(this.buttonLoad_Click);
+                System.EventHandler ClickEventHandler = new System.EventHandler(this.buttonLoad_Click);
                 if ((this._buttonLoad !=null)) {
-                    this._buttonLoad.Click -= value_Click;
+                    this._buttonLoad.Click -= ClickEventHandler;
                 }
                 this._buttonLoad = value;
                 if ((this._buttonLoad !=null)) {
-                    this._buttonLoad.Click += value_Click;
+                    this._buttonLoad.Click += ClickEventHandler;
                 }
             }
         }
@@ -847,13 +847,13 @@ namespace LCDeditor2 {
             }
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                System.Windows.Forms.LinkLabelLinkClickedEventHandler value_LinkClicked = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
+                System.Windows.Forms.LinkLabelLinkClickedEventHandler LinkClickedEventHandler = new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
                 if ((this._LinkLabel1 !=null)) {
-                    this._LinkLabel1.LinkClicked -= value_LinkClicked;
+                    this._LinkLabel1.LinkClicked -= LinkClickedEventHandler;
                 }
                 this._LinkLabel1 = value;
                 if ((this._LinkLabel1 !=null)) {
-                    this._LinkLabel1.LinkClicked += value_LinkClicked;
+                    this._LinkLabel1.LinkClicked += LinkClickedEventHandler;
                 }
             }
         }
