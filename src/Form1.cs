@@ -7,7 +7,7 @@ namespace LCDeditor2 {
             this.Load += new System.EventHandler(this.Form1_Load);
             this.pictures = new System.Windows.Forms.PictureBox[8];
             this.Pen1 = new System.Drawing.Pen(Color.Black);
-            lastX = -1;
+            this.lastX = -1;
             this.lastY = -1;
             this.scale1 = 4L;
             this.InitializeComponent();
@@ -104,12 +104,9 @@ namespace LCDeditor2 {
                 // DoDragDrop blocks until the drop ends, so the lines below run only after that.
                 this.pictureN.DoDragDrop(new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.Bitmap, this.pictureN.Image), System.Windows.Forms.DragDropEffects.All);
             }
-            Point Pointx = new Point();
-            Pointx.X = this.pictureN.Location.X - 4;
-            Pointx.Y = this.pictureN.Location.Y - 4;
-            this.panelCursor.Location = Pointx;
+            this.panelCursor.Location = new Point(this.pictureN.Location.X - 4, this.pictureN.Location.Y - 4);
             // An undo snapshot belongs to the page it was taken of, so another page has none.
-            if (((object)this.pictureMain.Image !=(object)this.pictureN.Image)) {
+            if ((this.pictureMain.Image !=this.pictureN.Image)) {
                 this.buttonUndo.Enabled = false;
             }
             this.pictureMain.Image = this.pictureN.Image;
@@ -130,7 +127,7 @@ namespace LCDeditor2 {
         private void picture_DragDrop(object sender, System.Windows.Forms.DragEventArgs e) {
             System.Windows.Forms.PictureBox target = (System.Windows.Forms.PictureBox)sender;
             if ((e.Data.GetDataPresent(System.Windows.Forms.DataFormats.Bitmap) 
-                        && ((object)target !=(object)this.pictureN))) {
+                        && (target !=this.pictureN))) {
                 target.Image.Dispose();
                 target.Image = (Image)this.pictureN.Image.Clone();
                 this.buttonUndo.Enabled = false;
@@ -205,7 +202,7 @@ namespace LCDeditor2 {
         private void comboComport_Click(object sender, System.EventArgs e) {
             // The port list is rebuilt only when the number of ports changes. A swap of one port
             // for another with the same count is not picked up.
-            if ((System.Linq.Enumerable.Count(System.IO.Ports.SerialPort.GetPortNames()) !=this.comboComport.Items.Count)) {
+            if ((System.IO.Ports.SerialPort.GetPortNames().Length !=this.comboComport.Items.Count)) {
                 this.comboComport.Items.Clear();
                 foreach (var ComX in System.IO.Ports.SerialPort.GetPortNames()) {
                     this.comboComport.Items.Add(ComX);
@@ -243,7 +240,7 @@ namespace LCDeditor2 {
                 // TimeoutException, which ends up in the message box below. The 0xff preset keeps
                 // a stale byte from being taken as the expected count.
                 this.SerialPort1.Read(Inbuf, 0, 1);
-                if (((long)Inbuf[0] !=j)) {
+                if ((Inbuf[0] !=j)) {
                     return;
                 }
                 j += 1L;
@@ -259,7 +256,7 @@ namespace LCDeditor2 {
                 this.SerialPort1.Write(outbuf, 0, 64);
                 Inbuf[0] = 0xff;
                 this.SerialPort1.Read(Inbuf, 0, 1);
-                if (((long)Inbuf[0] !=j)) {
+                if ((Inbuf[0] !=j)) {
                     return;
                 }
                 j += 1L;
@@ -276,7 +273,7 @@ namespace LCDeditor2 {
                                 // Bits are built from k = 7 down to 0, so row y*8+0 ends up as bit
                                 // 0 and row y*8+7 as bit 7. If only the top row of a band is
                                 // black, the byte is 0x01.
-                                for (long k = 7L; k >= 0L; k += -1L) {
+                                for (long k = 7L; k >= 0L; k--) {
                                     WorkL = (WorkL * 2) 
                                                 + (image1.GetPixel((int)(x * 64L + i), (int)(y * 8L + k)).ToArgb() == Color.Black.ToArgb() ? 1 : 0);
                                 }
@@ -289,7 +286,7 @@ namespace LCDeditor2 {
                             // j: 0 after the header, 1 after contrast, then 2 to 97 after the
                             // image blocks. A mismatch stops the send, and finally still closes
                             // the port.
-                            if (((long)Inbuf[0] !=j)) {
+                            if ((Inbuf[0] !=j)) {
                                 return;
                             }
                             j += 1L;
