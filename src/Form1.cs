@@ -163,7 +163,7 @@ namespace LCDeditor2 {
             this.pictureMain.Width = (int)(LCD_WIDTH * this.scale1);
             // pictureMain is resized to the LCD area times the scale, for example 128*8 by 48*8 =
             // 1024×384 at the large size.
-            this.pictureMain.Height = (int)(48L * this.scale1);
+            this.pictureMain.Height = (int)(LCD_HEIGHT * this.scale1);
         }
 
         private void comboPWidth_SelectedIndexChanged(object sender, System.EventArgs e) {
@@ -314,7 +314,7 @@ namespace LCDeditor2 {
                 System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[(int)page].Image;
                 for (long y = 0L; y <= 47L; y++) {
                     for (long x = 0L; x <= 127L; x++) {
-                        image3.SetPixel((int)x, (int)(page * 48L + y), image1.GetPixel((int)x, (int)y));
+                        image3.SetPixel((int)x, (int)(page * LCD_HEIGHT + y), image1.GetPixel((int)x, (int)y));
                     }
                 }
             }
@@ -351,7 +351,7 @@ namespace LCDeditor2 {
                 System.Drawing.Bitmap image1 = (System.Drawing.Bitmap)this.pictures[(int)page].Image;
                 for (long y = 0L; y <= 47L; y++) {
                     for (long x = 0L; x <= 127L; x++) {
-                        image1.SetPixel((int)x, (int)y, image3.GetPixel((int)x, (int)(page * 48L + y)));
+                        image1.SetPixel((int)x, (int)y, image3.GetPixel((int)x, (int)(page * LCD_HEIGHT + y)));
                     }
                 }
                 this.pictures[(int)page].Invalidate();
