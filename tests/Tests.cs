@@ -1,5 +1,5 @@
 namespace LCDeditor2.Tests {
-    // One short test a job of ../shared/jobs.md, each through Form1 as the start creates and
+    // One short test for each thing the program does, each through Form1 as the start creates and
     // shows it. Canvas strokes go through the controls' own event raisers; thumbnails get real
     // pointer events from xdotool, so that DoDragDrop runs; dialogs are the real ones.
     public static class Tests {
